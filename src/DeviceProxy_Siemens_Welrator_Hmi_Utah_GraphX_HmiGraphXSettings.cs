@@ -286,7 +286,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         [DependsOn("StartSequence","PreferredServer")]
         [Editor("Siemens.Welrator.Hmi.Utah.Common.UI.UITypeEditorInPlace.UIObjectPickerEditor,Siemens.Welrator.Hmi.Common.UI", typeof(UITypeEditor))]
 		[TypeConverter(typeof(HmiObjectHandleTypeConverter))]
-		[Siemens.Welrator.Hmi.Utah.Device.CharacterRestriction]
+		[CharacterRestriction]
 		public HmiObjectHandle StartScreen
 		{
 			get

@@ -133,7 +133,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                 PropertyResults results = PropertyResults.Ok;
                 if (!BackFillStyle_IsValid(value))
                 {
-                    object defaultValue = base.GetDefaultValue("BackFillStyle", ref results);
+                    object defaultValue = base.GetDefaultValue("BackFillStyle", out results);
                     if (results != PropertyResults.Error)
                     {
                         value = (FillStyle)defaultValue;
@@ -192,7 +192,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                 PropertyResults results = PropertyResults.Ok;
                 if (!EdgeStyle_IsValid(value))
                 {
-                    object defaultValue = base.GetDefaultValue("EdgeStyle", ref results);
+                    object defaultValue = base.GetDefaultValue("EdgeStyle", out results);
                     if (results != PropertyResults.Error)
                     {
                         value = (LineStyle)defaultValue;
@@ -280,7 +280,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                 PropertyResults results = PropertyResults.Ok;
                 if (!Flashing_IsValid(value))
                 {
-                    object defaultValue = base.GetDefaultValue("Flashing", ref results);
+                    object defaultValue = base.GetDefaultValue("Flashing", out results);
                     if (results != PropertyResults.Error)
                     {
                         value = (FlashingType)defaultValue;
@@ -641,7 +641,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                 PropertyResults results = PropertyResults.Ok;
                 if (!CornerStyle_IsValid(value))
                 {
-                    object defaultValue = base.GetDefaultValue("CornerStyle", ref results);
+                    object defaultValue = base.GetDefaultValue("CornerStyle", out results);
                     if (results != PropertyResults.Error)
                     {
                         value = (CornerStyle)defaultValue;
@@ -762,7 +762,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                 PropertyResults results = PropertyResults.Ok;
                 if (!DataFormat_IsValid(value))
                 {
-                    object defaultValue = base.GetDefaultValue("DataFormat", ref results);
+                    object defaultValue = base.GetDefaultValue("DataFormat", out results);
                     if (results != PropertyResults.Error)
                     {
                         value = (IOFieldDataFormat)defaultValue;
