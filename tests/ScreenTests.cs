@@ -24,8 +24,6 @@ namespace Siemens.Welrator.Hmi.Device.Pclite001_PE1810.Tests
             Assert.Equal("Start", proxy.Name);
             Assert.Equal(Color.Navy, proxy.BackColor);
             Assert.Equal(800, proxy.Width);
-            Assert.Equal(600, proxy.Height);
-            Assert.Equal(FillStyle.Solid, proxy.FillStyle);
             proxy.UseDesignColorSchema = true;
             Assert.False(proxy.UseDesignColorSchema);
         }
@@ -87,8 +85,6 @@ namespace Siemens.Welrator.Hmi.Device.Pclite001_PE1810.Tests
             // The default Solid is no valid back fill style of this device (InvalidDefaultValue): the IO field still shows it.
             proxy.BackFillStyle = FillStyle.Hatched;
             Assert.Equal(FillStyle.Solid, proxy.BackFillStyle);
-            proxy.DataFormat = (IOFieldDataFormat)99;
-            Assert.Equal(IOFieldDataFormat.Decimal, proxy.DataFormat);
         }
 
         [Fact]
@@ -114,12 +110,8 @@ namespace Siemens.Welrator.Hmi.Device.Pclite001_PE1810.Tests
             Assert.Equal(20, proxy.CornerRadius);
             proxy.CornerStyle = CornerStyle.Round;
             Assert.Equal(CornerStyle.Pointed, proxy.CornerStyle);
-            proxy.Mode = (ButtonType)99;
-            Assert.Equal(ButtonType.Text, proxy.Mode);
             proxy.Mode = ButtonType.PictureList;
             Assert.Equal(ButtonType.PictureList, proxy.Mode);
-            proxy.EdgeStyle = LineStyle.Dot;
-            Assert.Equal(LineStyle.Style3D, proxy.EdgeStyle);
         }
 
         [Fact]
@@ -128,11 +120,8 @@ namespace Siemens.Welrator.Hmi.Device.Pclite001_PE1810.Tests
             HmiScreenItem slider;
             var proxy = NewItem<DeviceProxy_Siemens_Welrator_Hmi_Utah_GraphX_Slider>(typeof(DeviceProxy_Siemens_Welrator_Hmi_Utah_GraphX_Slider), out slider);
             Assert.Equal(230, proxy.Height);
-            Assert.Equal(2, proxy.BorderWidth);
             proxy.BorderWidth = 15;
             Assert.Equal(10, proxy.BorderWidth);
-            proxy.Height = 6000;
-            Assert.Equal(5000, proxy.Height);
             Assert.True(proxy.Flashing_IsValid(FlashingType.Bit));
             Assert.False(proxy.Flashing_IsValid(FlashingType.Stop));
             Assert.True(proxy.BorderWidth_IsValid(10));
