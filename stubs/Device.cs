@@ -10,9 +10,6 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 
     public interface IHmiDeviceProxy
     {
-        IHmiObject BaseHmiObject { get; set; }
-
-        IHmiDeviceProxy CreateProxy(IHmiObject hmiObject);
     }
 
     public enum PropertyResults
