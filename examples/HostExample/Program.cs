@@ -17,9 +17,13 @@ namespace HostExample
                 .Where(t => t.Name.StartsWith("DeviceProxy_")).OrderBy(t => t.Name).ToArray();
             if (args.Length == 0)
             {
-                foreach (Type proxy in proxies.Where(t => GetTargetTypeMethod(t) != null))
+                foreach (Type proxy in proxies)
                 {
-                    Console.WriteLine(proxy.Name + " -> " + ((Type)GetTargetTypeMethod(proxy).Invoke(null, null)).FullName);
+                    Type targetType = TargetTypeOf(proxy);
+                    if (targetType != null)
+                    {
+                        Console.WriteLine(proxy.Name + " -> " + targetType.FullName);
+                    }
                 }
                 return 0;
             }
@@ -42,17 +46,17 @@ namespace HostExample
                 Console.WriteLine("  " + property.Name + " = " + Format(property.GetValue(null)));
             }
 
-            Type targetType = GetTargetTypeMethod(proxyType) == null ? null : (Type)GetTargetTypeMethod(proxyType).Invoke(null, null);
-            if (targetType == null)
+            Type hmiType = TargetTypeOf(proxyType);
+            if (hmiType == null)
             {
                 return 0;
             }
-            object proxyObject = proxyType.GetConstructors()[0].Invoke(new[] { Activator.CreateInstance(targetType) });
+            object proxyObject = proxyType.GetConstructors()[0].Invoke(new[] { Activator.CreateInstance(hmiType) });
             foreach (string assignment in args.Skip(1))
             {
                 Write(proxyObject, assignment);
             }
-            Console.WriteLine(targetType.FullName + " as the device shows it:");
+            Console.WriteLine(hmiType.FullName + " as the device shows it:");
             foreach (PropertyInfo property in proxyType.GetProperties(BindingFlags.Public | BindingFlags.Instance).Where(p => p.CanRead).OrderBy(p => p.Name))
             {
                 Console.WriteLine("  " + property.Name + " = " + Format(property.GetValue(proxyObject)));
@@ -60,9 +64,11 @@ namespace HostExample
             return 0;
         }
 
-        private static MethodInfo GetTargetTypeMethod(Type proxyType)
+        /// <summary>The HMI type that the proxy's static GetTargetType() returns, or null for a proxy without one.</summary>
+        private static Type TargetTypeOf(Type proxyType)
         {
-            return proxyType.GetMethod("GetTargetType", BindingFlags.Public | BindingFlags.Static);
+            MethodInfo getTargetType = proxyType.GetMethod("GetTargetType", BindingFlags.Public | BindingFlags.Static);
+            return getTargetType == null ? null : (Type)getTargetType.Invoke(null, null);
         }
 
         private static void Write(object proxyObject, string assignment)
