@@ -141,7 +141,6 @@ namespace Siemens.Welrator.Hmi.Utah.GraphX
     public enum FillStyle
     {
         Solid,
-        Filled,
         Transparent,
         Hollow,
         Hatched,

@@ -82,9 +82,9 @@ namespace Siemens.Welrator.Hmi.Device.Pclite001_PE1810.Tests
             Assert.Equal(LineStyle.Solid, proxy.EdgeStyle);
             proxy.EdgeStyle = LineStyle.Dot;
             Assert.Equal(LineStyle.Dot, proxy.EdgeStyle);
-            // The default Solid is no valid back fill style of this device (InvalidDefaultValue): the IO field still shows it.
             proxy.BackFillStyle = FillStyle.Hatched;
             Assert.Equal(FillStyle.Solid, proxy.BackFillStyle);
+            Assert.True(proxy.BackFillStyle_IsValid(FillStyle.Solid));
         }
 
         [Fact]

@@ -22,6 +22,8 @@ namespace Siemens.Welrator.Hmi.Device.Pclite001_PE1810.Tests
             proxy.SmtpServerName = "mail";
             Assert.Equal(12, settings.UserVersion);
             Assert.Equal("mail", settings.SmtpServerName);
+            PropertyResults result;
+            Assert.Contains(":" + proxy.GetDefaultValue("OPCUAServerPortNumber", out result) + "/", (string)proxy.GetDefaultValue("OPCUAServerURL", out result));
         }
 
         [Fact]

@@ -319,7 +319,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         
         [System.ComponentModel.Category("OPCSettings")]
         [DependsOn("OPCUAServerPortNumber")]
-        [System.ComponentModel.DefaultValue("UaEndpoint/Url_1=opc.tcp://[NodeName]:4861/Siemens.Industry/OpcUaServerWinCC")]
+        [System.ComponentModel.DefaultValue("UaEndpoint/Url_1=opc.tcp://[NodeName]:4870/Siemens.Industry/OpcUaServerWinCC")]
         public string OPCUAServerURL
         {
             get

@@ -120,7 +120,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 
         [Category("UTAH_Appearance")]
         [Browsable(true)]
-        [RefreshProperties(RefreshProperties.Repaint), RangeAttribute(new object[] { FillStyle.Filled, FillStyle.Transparent })]
+        [RefreshProperties(RefreshProperties.Repaint), RangeAttribute(new object[] { FillStyle.Solid, FillStyle.Transparent })]
         [SupportedDynamicTypes(SupportedDynamicTypes.None), PropertyChangedEvent]
         [Editor(typeof(UIFillStyleTypeEditor), typeof(System.Drawing.Design.UITypeEditor))]
         [TypeConverter(typeof(UIEnumTypeConverter))]
@@ -148,7 +148,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         }
         public bool BackFillStyle_IsValid(FillStyle currentValue)
         {
-            if (currentValue != FillStyle.Filled && currentValue != FillStyle.Transparent) return false;
+            if (currentValue != FillStyle.Solid && currentValue != FillStyle.Transparent) return false;
             return true;
         }
 
