@@ -301,11 +301,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         {
             get
             {
-                return ((HmiObject)baseHmiObject).Name;
+                return baseHmiObject.Name;
             }
             set
             {
-                ((HmiObject)baseHmiObject).Name = value;
+                baseHmiObject.Name = value;
             }
         }
         

@@ -1416,10 +1416,10 @@ namespace Siemens.Welrator.Hmi.Utah.Device
 
         [Browsable(true), Category("UTAH_Layout")]
         [RangeAttribute(MinValue = 0, MaxValue = 5000)]
-        [DefaultValue((string)null)]
+        [DefaultValue(null)]
         [SupportedDynamicTypes(SupportedDynamicTypes.None), PropertyChangedEvent]
         [Editor(typeof(UISpinEditorPrxLimits), typeof(System.Drawing.Design.UITypeEditor))]
-        [DeviceTReference("ReferencePropertyWidth01", (string)null)]
+        [DeviceTReference("ReferencePropertyWidth01", null)]
         public int Width
         {
             get
@@ -2080,8 +2080,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         [Category("UTAH_TextFormat")]
         [Editor(typeof(UITypeEditorLibrary.FontEditor), typeof(System.Drawing.Design.UITypeEditor))]
         [TypeConverter(typeof(UIFontTypeConverter))]
-        [DeviceTReference("ReferencePropertyFont01", (string)null)]
-        [DefaultValue((string)null)]
+        [DeviceTReference("ReferencePropertyFont01", null)]
+        [DefaultValue(null)]
         [HandleAs("Siemens.Welrator.Hmi.Utah.Common.Base.HmiObjectHandle")]
         [IgnoreForScripting]
         [SupportedDynamicTypes, PropertyChangedEvent]

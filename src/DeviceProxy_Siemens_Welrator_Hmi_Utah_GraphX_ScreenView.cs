@@ -381,8 +381,8 @@ namespace Siemens.Welrator.Hmi.Utah.Device {
 				this.baseHmiObject["ScreenLayerCollection"] = value;
 			}
 		}
-		[global::System.ComponentModel.DefaultValueAttribute(((string)(null)))]
-		[global::Siemens.Welrator.Hmi.Utah.Device.Dlc.Common.DeviceTReferenceAttribute("ReferencePropertySize04", ((string)(null)))]
+		[global::System.ComponentModel.DefaultValueAttribute(null)]
+		[global::Siemens.Welrator.Hmi.Utah.Device.Dlc.Common.DeviceTReferenceAttribute("ReferencePropertySize04", null)]
 		[global::System.ComponentModel.BrowsableAttribute(false)]
 		[global::Siemens.Welrator.Hmi.Utah.Common.Base.IgnoreForScriptingAttribute()]
 		[global::Siemens.Welrator.Hmi.Utah.Common.Base.PropertyChangedEventAttribute()]

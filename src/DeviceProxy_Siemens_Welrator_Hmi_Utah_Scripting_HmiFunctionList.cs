@@ -45,7 +45,7 @@ namespace Siemens.Welrator.Hmi.Utah.Device
         
         public Siemens.Welrator.Hmi.Utah.Common.Base.IHmiObject Device {
             get {
-                return ((Siemens.Welrator.Hmi.Utah.Common.Base.HmiObject)(this.baseHmiObject)).Device;
+                return baseHmiObject.Device;
             }
         }
         
@@ -254,11 +254,11 @@ namespace Siemens.Welrator.Hmi.Utah.Device
                     value = GetAllowedSystemFunctionsRaw();
                     if (cacheAllowedSystemFunctions == null)
                     {
-                        cacheAllowedSystemFunctions = new WeakReference((Guid[])value);
+                        cacheAllowedSystemFunctions = new WeakReference(value);
                     }
                     else
                     {
-                        cacheAllowedSystemFunctions.Target = (Guid[])value;
+                        cacheAllowedSystemFunctions.Target = value;
                     }
                 }
                 return value;
