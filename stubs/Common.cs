@@ -4,6 +4,7 @@
 namespace Siemens.Welrator.Hmi.Utah.Common.Base
 {
     using System;
+    using System.Collections.Concurrent;
     using System.Collections.Generic;
     using System.ComponentModel;
     using System.Linq;
@@ -37,7 +38,7 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 
     public static class TypeResolver
     {
-        private static readonly Dictionary<string, string> registeredTypes = new Dictionary<string, string>();
+        private static readonly ConcurrentDictionary<string, string> registeredTypes = new ConcurrentDictionary<string, string>();
 
         public static void RegisterType(string typeName, string assemblyName)
         {
