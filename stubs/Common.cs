@@ -5,7 +5,6 @@ namespace Siemens.Welrator.Hmi.Utah.Common.Base
 {
     using System;
     using System.Collections.Concurrent;
-    using System.Collections.Generic;
     using System.ComponentModel;
     using System.Linq;
     using System.Reflection;
